@@ -1,0 +1,46 @@
+using System;
+using System.Diagnostics;
+using System.Net;
+using System.Windows.Forms;
+
+namespace FileSeek_Pro
+{
+    class CheckUpdate
+    {
+        public void Update_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                WebClient client = new WebClient();
+                string text = client.DownloadString("https://updates.example/fileseek/version.txt");
+
+                // Substring match: any response containing this text, even as part of a longer
+                // version string, counts as current and opens the main window.
+                if (text.Contains("1.0.0"))
+                {
+                    Application.Run(new MainForm());
+                }
+                else
+                {
+                    var messageDialog = MessageBox.Show("Доступна новая версия. Желаете обновить программу?", "Обновление", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+
+                    if (messageDialog == DialogResult.Yes)
+                    {
+                        // Choosing Yes opens the download page and does not start the main window.
+                        Process.Start("https://releases.example/fileseek");
+                    }
+                    else
+                    {
+                        Application.Run(new MainForm());
+                    }
+                }
+            }
+            catch
+            {
+                // Any failure, including no network or an unreachable server, falls through to the
+                // normal start.
+                Application.Run(new MainForm());
+            }
+        }
+    }
+}
