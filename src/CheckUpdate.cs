@@ -12,11 +12,11 @@ namespace FileSeek_Pro
             try
             {
                 WebClient client = new WebClient();
-                string text = client.DownloadString("https://updates.example/fileseek/version.txt");
+                string text = client.DownloadString(Environment.GetEnvironmentVariable("FILESEEK_UPDATE_URL") ?? "https://updates.example/fileseek/version.txt");
 
-                // Substring match: any response containing this text, even as part of a longer
+                // Exact match: only a response that, trimmed of white space, equals this
                 // version string, counts as current and opens the main window.
-                if (text.Contains("1.0.0"))
+                if (text.Trim() == "1.0.0")
                 {
                     Application.Run(new MainForm());
                 }
