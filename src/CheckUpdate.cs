@@ -9,15 +9,17 @@ namespace FileSeek_Pro
     {
         public void Update_Load(object sender, EventArgs e)
         {
+            bool started = false;
             try
             {
                 WebClient client = new WebClient();
                 string text = client.DownloadString(Environment.GetEnvironmentVariable("FILESEEK_UPDATE_URL") ?? "https://updates.example/fileseek/version.txt");
 
-                // Exact match: only a response that, trimmed of white space, equals this
+                // Exact match: only a response that, trimmed, equals this
                 // version string, counts as current and opens the main window.
                 if (text.Trim() == "1.0.0")
                 {
+                    started = true;
                     Application.Run(new MainForm());
                 }
                 else
@@ -31,14 +33,16 @@ namespace FileSeek_Pro
                     }
                     else
                     {
+                        started = true;
                         Application.Run(new MainForm());
                     }
                 }
             }
-            catch
+            catch when (!started)
             {
                 // Any failure, including no network or an unreachable server, falls through to the
                 // normal start.
+                // The main window's failures are not caught.
                 Application.Run(new MainForm());
             }
         }
