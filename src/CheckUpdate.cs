@@ -24,9 +24,9 @@ namespace FileSeek_Pro
                 }
                 else
                 {
-                    var messageDialog = MessageBox.Show("Доступна новая версия. Желаете обновить программу?", "Обновление", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                    var answer = MessageBox.Show("Доступна новая версия. Желаете обновить программу?", "Обновление", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 
-                    if (messageDialog == DialogResult.Yes)
+                    if (answer == DialogResult.Yes)
                     {
                         // Choosing Yes opens the download page and does not start the main window.
                         Process.Start("https://releases.example/fileseek");
